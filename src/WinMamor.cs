@@ -48,34 +48,32 @@ namespace Winkargozin
 			pictureBox1.Image = m == null || m.pic == null ? null : Image.FromStream(new MemoryStream(m.pic));
 		}
 
-		private void btnSabt_Click(object sender, EventArgs e)
+		/// <summary>
+		/// Runs one procedure call for the mission in the current row, then lists what the database holds.
+		/// </summary>
+		void Run(Action<MykargozindbEntities, TblMamoryat> job)
 		{
 			var m = Selected();
 			if (m == null)
 				return;
 			using (var db = new MykargozindbEntities())
-				db.ProceInsertMamor(m.firstName, m.shomarePers, m.mahalMamor, m.firstDate, m.lastDate, m.modatMamor, m.mozoMamor, m.pic);
+				job(db, m);
 			ShowMamoryat();
+		}
+
+		private void btnSabt_Click(object sender, EventArgs e)
+		{
+			Run((db, m) => db.ProceInsertMamor(m.firstName, m.shomarePers, m.mahalMamor, m.firstDate, m.lastDate, m.modatMamor, m.mozoMamor, m.pic));
 		}
 
 		private void btnEdit_Click(object sender, EventArgs e)
 		{
-			var m = Selected();
-			if (m == null)
-				return;
-			using (var db = new MykargozindbEntities())
-				db.ProceUpdateMamor(m.Id, m.firstName, m.shomarePers, m.mahalMamor, m.firstDate, m.lastDate, m.modatMamor, m.mozoMamor, m.pic);
-			ShowMamoryat();
+			Run((db, m) => db.ProceUpdateMamor(m.Id, m.firstName, m.shomarePers, m.mahalMamor, m.firstDate, m.lastDate, m.modatMamor, m.mozoMamor, m.pic));
 		}
 
 		private void btnDel_Click(object sender, EventArgs e)
 		{
-			var m = Selected();
-			if (m == null)
-				return;
-			using (var db = new MykargozindbEntities())
-				db.ProceDelMamor(m.Id);
-			ShowMamoryat();
+			Run((db, m) => db.ProceDelMamor(m.Id));
 		}
 
 		private void btnPic_Click(object sender, EventArgs e)
