@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -12,7 +13,7 @@ namespace Winkargozin.Tests
 	{
 		readonly string key = Guid.NewGuid().ToString();
 		readonly WinMamor form = new WinMamor();
-		DataGridView grid;
+		readonly DataGridView grid;
 
 		public WinMamorTests()
 		{
@@ -21,9 +22,9 @@ namespace Winkargozin.Tests
 			grid = (DataGridView)form.Controls.Find("dataGridView1", true)[0];
 		}
 
-		DataGridViewRow Row(string shomarePers)
+		IEnumerable<DataGridViewRow> Rows()
 		{
-			return grid.Rows.Cast<DataGridViewRow>().Single(r => ((TblMamoryat)r.DataBoundItem).shomarePers == shomarePers);
+			return grid.Rows.Cast<DataGridViewRow>().Where(r => ((TblMamoryat)r.DataBoundItem).shomarePers == key);
 		}
 
 		void Type(DataGridViewRow row, string column, string text)
@@ -52,31 +53,31 @@ namespace Winkargozin.Tests
 			Type(row, "mahalMamor", "قم");
 			Press("btnSabt");
 			Assert.Equal(new[] { "تهران", "قم" }, Saved().Select(m => m.mahalMamor).OrderBy(s => s));
-			Assert.Equal(2, grid.Rows.Cast<DataGridViewRow>().Count(r => ((TblMamoryat)r.DataBoundItem).shomarePers == key));
+			Assert.Equal(2, Rows().Count());
 		}
 
 		[Fact]
 		public void ChangesTheSelectedMission()
 		{
-			Type(Row(key), "mahalMamor", "اصفهان");
+			Type(Rows().Single(), "mahalMamor", "اصفهان");
 			Press("btnEdit");
 			Assert.Equal("اصفهان", Saved().Single().mahalMamor);
-			Assert.Equal("اصفهان", Row(key).Cells["mahalMamor"].Value);
+			Assert.Equal("اصفهان", Rows().Single().Cells["mahalMamor"].Value);
 		}
 
 		[Fact]
 		public void DeletesTheSelectedMission()
 		{
-			grid.CurrentCell = Row(key).Cells["firstName"];
+			grid.CurrentCell = Rows().Single().Cells["firstName"];
 			Press("btnDel");
 			Assert.Empty(Saved());
-			Assert.DoesNotContain(grid.Rows.Cast<DataGridViewRow>(), r => ((TblMamoryat)r.DataBoundItem).shomarePers == key);
+			Assert.Empty(Rows());
 		}
 
 		[Fact]
 		public void ChangeAndDeleteDoNothingWithNoMissionSelected()
 		{
-			Row(key).Cells["mahalMamor"].Value = "اصفهان";
+			Rows().Single().Cells["mahalMamor"].Value = "اصفهان";
 			grid.CurrentCell = null;
 			Press("btnEdit");
 			Press("btnDel");
