@@ -9,9 +9,6 @@ namespace Winkargozin
 	/// </summary>
 	public class MykargozindbEntities : DbContext
 	{
-		System.Data.Entity.DbSet<TblMamoryat> TblMamoryat_;
-		System.Data.Entity.DbSet<TblPersonel> TblPersonel_;
-		
 		public MykargozindbEntities()
 			: base("name=MykargozindbEntities")
 		{
@@ -323,11 +320,10 @@ namespace Winkargozin
 		}
 	
 		/// <summary>
-		/// Wraps a private field rather than using an auto-property; DbContext fills public DbSet
-		/// properties through this setter when it is constructed.
+		/// DbContext fills these public DbSet properties through their setters when it is constructed.
 		/// </summary>
-		public System.Data.Entity.DbSet<TblMamoryat> TblMamoryat { get { return TblMamoryat_; } set { TblMamoryat_ = value; } }
-		public System.Data.Entity.DbSet<TblPersonel> TblPersonel { get { return TblPersonel_; } set { TblPersonel_ = value; } }
+		public DbSet<TblMamoryat> TblMamoryat { get; set; }
+		public DbSet<TblPersonel> TblPersonel { get; set; }
 	}
 
 }
